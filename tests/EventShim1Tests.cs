@@ -14,8 +14,8 @@ namespace Agilent.SAPhysics.Power
 
             CompleteEventHandler complete = null;
             complete += shim;
-            complete.Invoke("s", 1.5);
-            Assert.Equal("s:1.5", seen);
+            complete.Invoke("s", "o");
+            Assert.Equal("s:o", seen);
             complete -= shim;
             Assert.Null(complete);
         }
